@@ -1,0 +1,97 @@
+using System;
+
+namespace CPU_Power_Consumption_Calculator
+{
+    public class Core
+    {
+        /// <summary>
+        /// Single shared instance, created before first use.
+        /// </summary>
+        private static Core coreInstance = new Core();
+
+        private Core()
+        {
+
+        }
+
+        public static Core getCoreInstance()
+        {
+            return coreInstance;
+        }
+
+        /// <summary>
+        /// TDP = TDPstock × Fnew / Fstock × (Vnew / Vstock)2
+        /// </summary>
+        public String calculateTDP(String stockFrequency, String stockVoltage, String tdp, String ocFrequency, String ocVoltage)
+        {
+            double estimatedTDP = 0;
+            double divider = 0;
+            
+            double stockFrequencyDouble = 0;
+            double stockVoltageDouble = 0;
+            double tdpDouble = 0;
+            double ocFrequencyDouble = 0;
+            double ocVoltageDouble = 0;
+            try
+            {
+                // Only the first dot is turned into a comma, so a second dot still fails the parse
+                // and shows "----". The TDP text is parsed unchanged.
+                if (stockVoltage.Contains("."))
+                {
+                    stockVoltage = replaceDotWithComma(stockVoltage);
+                }
+                if (ocVoltage.Contains("."))
+                {
+                    ocVoltage = replaceDotWithComma(ocVoltage);
+                }
+                if (stockFrequency.Contains("."))
+                {
+                    stockFrequency = replaceDotWithComma(stockFrequency);
+                }
+                if (ocFrequency.Contains("."))
+                {
+                    ocFrequency = replaceDotWithComma(ocFrequency);
+                }
+
+                stockFrequencyDouble = double.Parse(stockFrequency);
+                stockVoltageDouble = double.Parse(stockVoltage);
+                tdpDouble = double.Parse(tdp);
+                ocFrequencyDouble = double.Parse(ocFrequency);
+                ocVoltageDouble = double.Parse(ocVoltage);
+            }
+            catch (Exception)
+            {
+                // Empty, null or non-numeric input in any box shows "----" rather than throwing,
+                // since this runs on every keystroke.
+                return "----";
+            }
+            // Ratio form of the documented formula: frequency ratio times voltage ratio squared.
+            // Example: 3.5 to 4.2 at 1.2 to 1.3 gives 1.2 × 1.1736 ≈ 1.408, so a rated 95 W yields
+            // about 134 W.
+            divider = (ocFrequencyDouble / stockFrequencyDouble) * (Math.Pow(ocVoltageDouble, 2) / Math.Pow(stockVoltageDouble, 2));
+            estimatedTDP = divider * tdpDouble;
+
+            // Results above four digits are shown as "----" to fit the label.
+            if (estimatedTDP > 9999)
+            {
+                return "----";
+            }
+            // The "#" format rounds to a whole number and prints nothing for zero.
+            return estimatedTDP.ToString("#") + "W";
+        }
+
+        public String replaceDotWithComma(String voltage)
+        {
+            char[] c = voltage.ToCharArray();
+            for (int i = 0; i < c.Length; i++)
+            {
+                if (c[i].Equals('.'))
+                {
+                    c[i] = ',';
+                    break;
+                }
+            }
+            return new String(c);
+        }
+    }
+}
