@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace CPU_Power_Consumption_Calculator
 {
@@ -8,6 +9,11 @@ namespace CPU_Power_Consumption_Calculator
         /// Single shared instance, created before first use.
         /// </summary>
         private static Core coreInstance = new Core();
+
+        /// <summary>
+        /// Comma-decimal number format, so the estimate is the same on every machine.
+        /// </summary>
+        private static readonly NumberFormatInfo commaDecimalFormat = CultureInfo.GetCultureInfo("de-DE").NumberFormat;
 
         private Core()
         {
@@ -35,7 +41,7 @@ namespace CPU_Power_Consumption_Calculator
             try
             {
                 // Only the first dot is turned into a comma, so a second dot still fails the parse
-                // and shows "----". The TDP text is parsed unchanged.
+                // and shows "----".
                 if (stockVoltage.Contains("."))
                 {
                     stockVoltage = replaceDotWithComma(stockVoltage);
@@ -52,12 +58,16 @@ namespace CPU_Power_Consumption_Calculator
                 {
                     ocFrequency = replaceDotWithComma(ocFrequency);
                 }
+                if (tdp.Contains("."))
+                {
+                    tdp = replaceDotWithComma(tdp);
+                }
 
-                stockFrequencyDouble = double.Parse(stockFrequency);
-                stockVoltageDouble = double.Parse(stockVoltage);
-                tdpDouble = double.Parse(tdp);
-                ocFrequencyDouble = double.Parse(ocFrequency);
-                ocVoltageDouble = double.Parse(ocVoltage);
+                stockFrequencyDouble = double.Parse(stockFrequency, commaDecimalFormat);
+                stockVoltageDouble = double.Parse(stockVoltage, commaDecimalFormat);
+                tdpDouble = double.Parse(tdp, commaDecimalFormat);
+                ocFrequencyDouble = double.Parse(ocFrequency, commaDecimalFormat);
+                ocVoltageDouble = double.Parse(ocVoltage, commaDecimalFormat);
             }
             catch (Exception)
             {
@@ -76,8 +86,8 @@ namespace CPU_Power_Consumption_Calculator
             {
                 return "----";
             }
-            // The "#" format rounds to a whole number and prints nothing for zero.
-            return estimatedTDP.ToString("#") + "W";
+            // The "0" format rounds to a whole number and prints "0" for zero.
+            return estimatedTDP.ToString("0") + "W";
         }
 
         public String replaceDotWithComma(String voltage)
