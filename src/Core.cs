@@ -81,8 +81,8 @@ namespace CPU_Power_Consumption_Calculator
             divider = (ocFrequencyDouble / stockFrequencyDouble) * (Math.Pow(ocVoltageDouble, 2) / Math.Pow(stockVoltageDouble, 2));
             estimatedTDP = divider * tdpDouble;
 
-            // Results above four digits are shown as "----" to fit the label.
-            if (estimatedTDP > 9999)
+            // Results above four digits, and zero over zero (NaN), are shown as "----" to fit the label.
+            if (estimatedTDP > 9999 || double.IsNaN(estimatedTDP))
             {
                 return "----";
             }
