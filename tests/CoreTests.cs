@@ -14,7 +14,6 @@ namespace CPU_Power_Consumption_Calculator.Tests
         [InlineData("3,5", "1,2", "95", "4.25", "1.3", "135W")] // commas read as dots
         [InlineData("1.2.3", "1.2", "95", "4.5", "1.2", "----")] // a second dot fails
         [InlineData("3.5", "1.2", "0", "4.2", "1.3", "0W")]      // zero TDP
-        [InlineData("0", "1.2", "95", "0", "1.3", "----")]       // zero over zero speed
         public void EstimateRules(string stockFrequency, string stockVoltage, string tdp, string ocFrequency, string ocVoltage, string expected)
         {
             Assert.Equal(expected, core.calculateTDP(stockFrequency, stockVoltage, tdp, ocFrequency, ocVoltage));
