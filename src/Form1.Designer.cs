@@ -47,8 +47,7 @@ namespace CPU_Power_Consumption_Calculator
 
         private void stockFrequencyTB_MouseLeave(System.Object sender, System.EventArgs e)
         {
-            System.Drawing.Color divColor = System.Drawing.ColorTranslator.FromHtml("#6881B6");
-            stockFrequencyTB.BackColor = divColor;
+            stockFrequencyTB.BackColor = System.Drawing.ColorTranslator.FromHtml("#6881B6");
         }
 
         private void stockFrequencyTB_TextChanged(System.Object sender, System.EventArgs e)
@@ -63,8 +62,7 @@ namespace CPU_Power_Consumption_Calculator
 
         private void stockVoltageTB_MouseLeave(System.Object sender, System.EventArgs e)
         {
-            System.Drawing.Color divColor = System.Drawing.ColorTranslator.FromHtml("#6881B6");
-            stockVoltageTB.BackColor = divColor;
+            stockVoltageTB.BackColor = System.Drawing.ColorTranslator.FromHtml("#6881B6");
         }
 
         private void stockVoltageTB_TextChanged(System.Object sender, System.EventArgs e)
@@ -79,8 +77,7 @@ namespace CPU_Power_Consumption_Calculator
 
         private void tdpTB_MouseLeave(System.Object sender, System.EventArgs e)
         {
-            System.Drawing.Color divColor = System.Drawing.ColorTranslator.FromHtml("#6881B6");
-            tdpTB.BackColor = divColor;
+            tdpTB.BackColor = System.Drawing.ColorTranslator.FromHtml("#6881B6");
         }
 
         private void tdpTB_TextChanged(System.Object sender, System.EventArgs e)
@@ -95,8 +92,7 @@ namespace CPU_Power_Consumption_Calculator
 
         private void ocFrequencyTB_MouseLeave(System.Object sender, System.EventArgs e)
         {
-            System.Drawing.Color divColor = System.Drawing.ColorTranslator.FromHtml("#ABBEE8");
-            ocFrequencyTB.BackColor = divColor;
+            ocFrequencyTB.BackColor = System.Drawing.ColorTranslator.FromHtml("#ABBEE8");
         }
 
         private void ocFrequencyTB_TextChanged(System.Object sender, System.EventArgs e)
@@ -111,8 +107,7 @@ namespace CPU_Power_Consumption_Calculator
 
         private void ocVoltageTB_MouseLeave(System.Object sender, System.EventArgs e)
         {
-            System.Drawing.Color divColor = System.Drawing.ColorTranslator.FromHtml("#ABBEE8");
-            ocVoltageTB.BackColor = divColor;
+            ocVoltageTB.BackColor = System.Drawing.ColorTranslator.FromHtml("#ABBEE8");
         }
 
         private void ocVoltageTB_TextChanged(System.Object sender, System.EventArgs e)
@@ -290,8 +285,7 @@ namespace CPU_Power_Consumption_Calculator
             #region Initialize estimated Power Consumption
             // Initialize estimate power consumption panel
             estimatedPowerConsumtionPanel = new System.Windows.Forms.Panel();
-            System.Drawing.Color estimatedPowerConsumptionPanelColor = System.Drawing.ColorTranslator.FromHtml("#4D6CAF");
-            estimatedPowerConsumtionPanel.BackColor = estimatedPowerConsumptionPanelColor;
+            estimatedPowerConsumtionPanel.BackColor = System.Drawing.ColorTranslator.FromHtml("#4D6CAF");
             estimatedPowerConsumtionPanel.Location = new System.Drawing.Point(1, 253);
             estimatedPowerConsumtionPanel.Size = new System.Drawing.Size(282, 107);
             estimatedPowerConsumtionPanel.BorderStyle = BorderStyle.FixedSingle;
