@@ -31,7 +31,7 @@ namespace CPU_Power_Consumption_Calculator
         public String calculateTDP(String stockFrequency, String stockVoltage, String tdp, String ocFrequency, String ocVoltage)
         {
             double estimatedTDP = 0;
-            double divider = 0;
+            double ratio = 0;
             
             double stockFrequencyDouble = 0;
             double stockVoltageDouble = 0;
@@ -78,8 +78,8 @@ namespace CPU_Power_Consumption_Calculator
             // Ratio form of the documented formula: frequency ratio times voltage ratio squared.
             // Example: 3.5 to 4.2 at 1.2 to 1.3 gives 1.2 × 1.1736 ≈ 1.408, so a rated 95 W yields
             // about 134 W.
-            divider = (ocFrequencyDouble / stockFrequencyDouble) * (Math.Pow(ocVoltageDouble, 2) / Math.Pow(stockVoltageDouble, 2));
-            estimatedTDP = divider * tdpDouble;
+            ratio = (ocFrequencyDouble / stockFrequencyDouble) * (Math.Pow(ocVoltageDouble, 2) / Math.Pow(stockVoltageDouble, 2));
+            estimatedTDP = ratio * tdpDouble;
 
             // Results above four digits, and zero over zero (NaN), are shown as "----" to fit the label.
             if (estimatedTDP > 9999 || double.IsNaN(estimatedTDP))
@@ -90,9 +90,9 @@ namespace CPU_Power_Consumption_Calculator
             return estimatedTDP.ToString("0") + "W";
         }
 
-        public String replaceDotWithComma(String voltage)
+        public String replaceDotWithComma(String number)
         {
-            char[] c = voltage.ToCharArray();
+            char[] c = number.ToCharArray();
             for (int i = 0; i < c.Length; i++)
             {
                 if (c[i].Equals('.'))
